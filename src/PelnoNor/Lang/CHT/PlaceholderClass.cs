@@ -1,0 +1,7 @@
+namespace ClassLibrary_CHT
+{
+	public class PlaceholderClass  
+	{
+
+	}
+}
